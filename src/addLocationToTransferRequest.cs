@@ -1,0 +1,17 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using DAL.Workflow;
+using DAL.Workflow.ApplicationContext;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+
+namespace Migrations.Workflow.Migrations
+{
+    /// <summary>
+    /// The migration id's timestamp sets its order; DbContext ties it to WorkflowContext.
+    /// </summary>
+    [DbContext(typeof(WorkflowContext))]
+    [Migration("20250429134451_addLocationToTransferRequest")]
+    public class addLocationToTransferRequest : Migration
+    {
+    }
+}
