@@ -6,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace Migrations.Workflow.Migrations
 {
-    [DbContext(typeof(WorkflowContext))]
-    [Migration("20250429134451_addLocationToTransferRequest")]
     public partial class addLocationToTransferRequest : Migration
     {
     }

@@ -11,7 +11,12 @@ namespace Migrations.Workflow.Migrations
     /// </summary>
     [DbContext(typeof(WorkflowContext))]
     [Migration("20250429134451_addLocationToTransferRequest")]
-    public class addLocationToTransferRequest : Migration
+    public partial class addLocationToTransferRequest : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder) =>
+            migrationBuilder.AddColumn<string>("Location", "TransferRequests", nullable: true);
+
+        protected override void Down(MigrationBuilder migrationBuilder) =>
+            migrationBuilder.Sql("ALTER TABLE TransferRequests DROP COLUMN Location");
     }
 }
